@@ -1,0 +1,8 @@
+using System;
+
+namespace WPFCSRenderLib.Interfaces
+{
+    public class ReceivedSharedPlayStateUpdateEventArgs : EventArgs
+    {
+    }
+}
