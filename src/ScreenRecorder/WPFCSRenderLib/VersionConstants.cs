@@ -18,7 +18,7 @@ namespace CurrentVersion
         public const string CurrVersion = "100.0.14673.28357";
         public const string CurrVersionNoBuild = "100.0.14673";
         public const string CurrVersionNumber = "100.0";
-        public const string CurrVersionNumberPrerelease = "100.0.14673.28357";
+        public const string CurrVersionNumberPrerelease = CurrVersion + PrereleaseSuffix;
 
         public const string ProductName = "Camtasia";
         public const string CompanyName = "ObsaDex";
